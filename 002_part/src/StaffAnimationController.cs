@@ -3,6 +3,7 @@ using UnityEngine;
 [System.Serializable]
 public partial class StaffAnimationController : MonoBehaviour
 {
+	public bool animation_bool;
 	// Update is called once per frame
 	public void Update ()
 	{

@@ -10,16 +10,14 @@ public partial class StaffAnimationController : MonoBehaviour
 		
 		// The flag is checked before input is read, so a press only starts the animation on the
 		// next frame.
-		bool play = true;	
-
-		if (animation_bool == play) {
+		if (animation_bool) {
 			gameObject.animation.Play("staff");
 		}
 		
 
 		//Press mouse button
 		if (Input.GetButtonDown ("Fire1")) {
-			animation_bool = play;
+			animation_bool = true;
 		} else if (Input.GetButtonUp ("Fire1")) {
 			animation_bool = false;
 			// Stopping here keeps the clip from finishing after release.

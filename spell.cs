@@ -9,16 +9,14 @@ public partial class spell : MonoBehaviour
 	{
 		
 		// Play runs every frame while held; Play on a running clip doesn't restart it.
-		bool play = true;	
-
-		if (animation_bool == play) {
+		if (animation_bool) {
 			gameObject.animation.Play("spell");
 		}
 		
 
 		//Press mouse button
 		if (Input.GetButtonDown ("Fire2")) {
-			animation_bool = play;
+			animation_bool = true;
 		} else if (Input.GetButtonUp ("Fire2")) {
 			animation_bool = false;
 			// Release clears the flag and halts the clip.
